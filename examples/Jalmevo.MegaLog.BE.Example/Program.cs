@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Jalmevo.MegaLog.BE;
 
 namespace Jalmevo.MegaLog.BE.Example
 {
